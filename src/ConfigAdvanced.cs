@@ -234,9 +234,9 @@ namespace outlook2jira
             // A null path means no NLog configuration or no file target named "logfile".
             string logFilepath = getLogFile();
             if (logFilepath != null) {
-                // Single quotes are stripped only for the existence check; the unmodified path is
-                // what is shown and handed to notepad.
-                if (File.Exists(Regex.Replace(logFilepath, "'", ""))) {
+                // Single quotes around the evaluated path are stripped before it is checked, shown and handed to notepad.
+                logFilepath = Regex.Replace(logFilepath, "'", "");
+                if (File.Exists(logFilepath)) {
                     MessageBox.Show(logFilepath);
                     Process.Start("notepad.exe", logFilepath);
                 } else {

@@ -293,6 +293,21 @@ namespace outlook2jira.Tests
             Assert.That(Answering(() => Click(dialog, "buttonShowLogfile")).Single(), Is.EqualTo(": " + log));
             for (int i = 0; i < 50 && !File.Exists(editor + ".arg"); i++) Thread.Sleep(100);
             Assert.That(File.ReadAllText(editor + ".arg").Trim(), Is.EqualTo(log));
+
+            File.Delete(editor + ".arg");
+            var target = NLog.LogManager.Configuration.FindTargetByName<NLog.Targets.FileTarget>("logfile");
+            var fileName = target.FileName;
+            target.FileName = "'" + log + "'";
+            try
+            {
+                Assert.That(Answering(() => Click(dialog, "buttonShowLogfile")).Single(), Is.EqualTo(": " + log));
+            }
+            finally
+            {
+                target.FileName = fileName;
+            }
+            for (int i = 0; i < 50 && !File.Exists(editor + ".arg"); i++) Thread.Sleep(100);
+            Assert.That(File.ReadAllText(editor + ".arg").Trim(), Is.EqualTo(log));
         }
 
         [Test]
