@@ -18,7 +18,7 @@ namespace outlook2jira
         #region Vom Windows Form-Designer generierter Code
 
         /// <summary>
-        ///Erforderliche Methode fiir die Designerunterstuetzung.
+        ///Erforderliche Methode fuer die Designerunterstuetzung.
         ///Der Inhalt der Methode darf nicht mit dem Code-Editor geaendert werden.
         /// </summary>
         private void InitializeComponent()
