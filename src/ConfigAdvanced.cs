@@ -234,7 +234,8 @@ namespace outlook2jira
             // A null path means no NLog configuration or no file target named "logfile".
             string logFilepath = getLogFile();
             if (logFilepath != null) {
-                // Single quotes around the evaluated path are stripped before it is checked, shown and handed to notepad.
+                // Single quotes around the evaluated path are stripped before it is checked, shown
+                // and handed to notepad.
                 logFilepath = Regex.Replace(logFilepath, "'", "");
                 if (File.Exists(logFilepath)) {
                     MessageBox.Show(logFilepath);
